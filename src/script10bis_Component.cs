@@ -1,0 +1,46 @@
+using UnityEngine;
+
+/// <summary>
+/// The component that the engine attaches to the trigger zone's GameObject. It holds the script10bis
+/// graph and forwards the engine's messages to it.
+/// </summary>
+public class script10bis_Component : MonoBehaviour
+{
+    public script10bis ExposedVariables = new script10bis( );
+
+    void Awake()
+    {
+        ExposedVariables.Awake( );
+        ExposedVariables.SetParent( this.gameObject );
+    }
+
+    void Start()
+    {
+        ExposedVariables.Start( );
+    }
+
+    void OnEnable()
+    {
+        ExposedVariables.OnEnable( );
+    }
+
+    void OnDisable()
+    {
+        ExposedVariables.OnDisable( );
+    }
+
+    void Update()
+    {
+        ExposedVariables.Update( );
+    }
+
+    void OnDestroy()
+    {
+        ExposedVariables.OnDestroy( );
+    }
+
+    void OnGUI()
+    {
+        ExposedVariables.OnGUI( );
+    }
+}

@@ -1,0 +1,46 @@
+using UnityEngine;
+
+/// <summary>
+/// The component that the engine attaches to the trigger zone's GameObject. It holds the scriptresult
+/// graph and forwards the engine's messages to it.
+/// </summary>
+public class scriptresult_Component : MonoBehaviour
+{
+    public scriptresult ExposedVariables = new scriptresult( );
+
+    void Awake()
+    {
+        ExposedVariables.Awake( );
+        ExposedVariables.SetParent( this.gameObject );
+    }
+
+    void Start()
+    {
+        ExposedVariables.Start( );
+    }
+
+    void OnEnable()
+    {
+        ExposedVariables.OnEnable( );
+    }
+
+    void OnDisable()
+    {
+        ExposedVariables.OnDisable( );
+    }
+
+    void Update()
+    {
+        ExposedVariables.Update( );
+    }
+
+    void OnDestroy()
+    {
+        ExposedVariables.OnDestroy( );
+    }
+
+    void OnGUI()
+    {
+        ExposedVariables.OnGUI( );
+    }
+}
