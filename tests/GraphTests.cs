@@ -1,3 +1,4 @@
+using System;
 using System.Globalization;
 using System.IO;
 using System.Linq;
@@ -16,7 +17,7 @@ public class GraphTests
     {
         StringWriter output = new StringWriter();
         Program.Run(args, output);
-        return output.ToString().Split('\n', System.StringSplitOptions.RemoveEmptyEntries).Skip(1).Select(l => l.TrimEnd()).ToArray();
+        return output.ToString().Split('\n', StringSplitOptions.RemoveEmptyEntries).Skip(1).Select(line => line.TrimEnd()).ToArray();
     }
 
     [Theory]
@@ -74,9 +75,10 @@ public class GraphTests
         scene.graph.enabled = false;
         Assert.Equal("", scene.Frame(true, KeyCode.E));
         scene.Frame(false);
+        scene.graph.enabled = true;
+        Assert.Equal("", scene.Frame(false));
         Assert.Equal(graph == "scriptresult" ? Unchanged : "", scene.States());
 
-        scene.graph.enabled = true;
         Assert.NotEqual("", scene.Frame(true, KeyCode.E));
         Assert.Equal(graph == "scriptresult" ? Opened : "", scene.States());
     }
