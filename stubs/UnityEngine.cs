@@ -48,8 +48,8 @@ namespace UnityEngine
 
         /// <summary>
         /// Calls the method on each component of the object that has it, passing the value where
-        /// the method takes one. A disabled behaviour gets no message, as the engine gives it no
-        /// frame.
+        /// the method takes one. The host sends a frame's messages this way, and as the engine gives
+        /// a disabled behaviour no frame, it gets none.
         /// </summary>
         public void SendMessage(string methodName, object value = null)
         {
