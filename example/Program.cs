@@ -124,14 +124,14 @@ public static class Program
         for (int frame = 0; frame <= 35 * Scene.FramesPerSecond; frame++)
         {
             int second = frame / Scene.FramesPerSecond, inSecond = frame % Scene.FramesPerSecond;
-            bool pressing = door && second >= 1 && second <= presses && inSecond < HeldFrames;
-            string drawn = scene.Frame(frame < leaveFrame, pressing ? new[] { KeyCode.E } : new KeyCode[0]);
+            bool pressSecond = door && second >= 1 && second <= presses;
+            string drawn = scene.Frame(frame < leaveFrame, pressSecond && inSecond < HeldFrames ? new[] { KeyCode.E } : new KeyCode[0]);
             if (drawn != shown)
             {
                 output.WriteLine(Time.time.ToString("0.00", CultureInfo.InvariantCulture) + "s  " + (drawn == "" ? "(nothing)" : drawn));
                 shown = drawn;
             }
-            if (door && second >= 1 && second <= presses && inSecond == HeldFrames)
+            if (pressSecond && inSecond == HeldFrames)
             {
                 output.WriteLine("  after press " + second + ": " + scene.States());
             }
