@@ -108,9 +108,9 @@ public static class Program
     }
 
     /// <summary>
-    /// The walker enters on the first frame. Through a narration's zone it passes: one frame inside,
-    /// then out. In the door's zone it stays while E goes down once a second, presses times, each
-    /// held for a few frames, then leaves. Frames are played up to 35 s.
+    /// The walker enters on the first frame. In a narration's zone it stays 5 s, then walks out. In
+    /// the door's zone it stays while E goes down once a second, presses times, each held for a few
+    /// frames, then leaves. Frames are played up to 35 s.
     /// </summary>
     public static void Run(string[] args, TextWriter output)
     {
@@ -119,7 +119,7 @@ public static class Program
         Scene scene = new Scene(args[0], tag);
         output.WriteLine(args[0] + ": " + scene.walker.name + " walks into the zone, tagged " + tag);
         bool door = scene.props.Length > 0;
-        int leaveFrame = door ? (presses + 1) * Scene.FramesPerSecond : 1;
+        int leaveFrame = (door ? presses + 1 : 5) * Scene.FramesPerSecond;
         string shown = "";
         for (int frame = 0; frame <= 35 * Scene.FramesPerSecond; frame++)
         {

@@ -2,7 +2,7 @@ using System;
 using UnityEngine;
 
 /// <summary>
-/// Plays seven narrator lines, one after another, while an object tagged "Player" is inside the
+/// Plays seven narrator lines, one after another, when an object tagged "Player" enters the
 /// owner's trigger. The lines play in node order 0, 6, 8, 9, 11, 14, 16. Each wait is the previous
 /// line's display time plus 0.5 s. For example, node 0 shows for 3 s and delay 5 waits 3.5 s. This
 /// puts the starts at 0, 3.5, 9, 12.5, 16, 21.5 and 27 s, and the last line ends near 32 s.
@@ -132,7 +132,7 @@ public class script09 : uScriptLogic
     //local instance vars
     uScriptAct_PrintText logic_uScriptAct_PrintText_uScriptAct_PrintText_0 = new uScriptAct_PrintText( );
     /// <summary>
-    /// A single tag node serves every stay event. Its HasTag value is overwritten on each In call.
+    /// A single tag node serves every enter event. Its HasTag value is overwritten on each In call.
     /// </summary>
     uScriptCon_GameObjectHasTag logic_uScriptCon_GameObjectHasTag_uScriptCon_GameObjectHasTag_2 = new uScriptCon_GameObjectHasTag( );
     uScriptAct_Delay logic_uScriptAct_Delay_uScriptAct_Delay_5 = new uScriptAct_Delay( );
@@ -435,6 +435,7 @@ public class script09 : uScriptLogic
                 local_4_UnityEngine_GameObject_previous = local_4_UnityEngine_GameObject;
             }
         }
+        Relay_In_2();
     }
     
     /// <summary>
@@ -453,9 +454,8 @@ public class script09 : uScriptLogic
     }
     
     /// <summary>
-    /// This runs on every WhileInsideTrigger event, not once per entry. While the object stays
-    /// inside, the tag check runs again each time, ShowLabel_0 is called again and delay 5 is
-    /// re-entered through Relay_In_5.
+    /// This runs on every WhileInsideTrigger event and only records the object. The tag check,
+    /// ShowLabel_0 and delay 5 run once per entry, from Relay_OnEnterTrigger_1.
     /// </summary>
     void Relay_WhileInsideTrigger_1()
     {
@@ -466,7 +466,6 @@ public class script09 : uScriptLogic
                 local_4_UnityEngine_GameObject_previous = local_4_UnityEngine_GameObject;
             }
         }
-        Relay_In_2();
     }
     
     void Relay_In_2()
@@ -495,7 +494,7 @@ public class script09 : uScriptLogic
     void Relay_In_5()
     {
         // Each call passes the same duration and SingleFrame setting, so re-entering from a
-        // repeated stay event uses identical arguments.
+        // later enter event uses identical arguments.
         logic_uScriptAct_Delay_uScriptAct_Delay_5.In( logic_uScriptAct_Delay_Duration_5, logic_uScriptAct_Delay_SingleFrame_5 );
         // Setting the flag after In makes Update start polling this delay. The AfterDelay check
         // below covers a delay that already reports done on the first call.

@@ -402,7 +402,7 @@ public class script10bis : uScriptLogic
 	}
 	
    /// <summary>
-   /// Enter only records the object. The subtitle sequence is not started from here.
+   /// Enter records the object and starts the tag check and the subtitles, once per entry.
    /// </summary>
    void Relay_OnEnterTrigger_1()
    {
@@ -410,6 +410,7 @@ public class script10bis : uScriptLogic
 		if ((local_4_UnityEngine_GameObject_previous != local_4_UnityEngine_GameObject) || (m_RegisteredForEvents == false)) {
 			local_4_UnityEngine_GameObject_previous = local_4_UnityEngine_GameObject;
 		}
+      Relay_In_2();
    }
 
    void Relay_OnExitTrigger_1()
@@ -421,9 +422,8 @@ public class script10bis : uScriptLogic
    }
 
    /// <summary>
-   /// Only the while-inside event leads on to the tag check and the subtitles, and it does so on
-   /// every WhileInsideTrigger event while an object stays in the zone. Enter and exit only record
-   /// the object.
+   /// Only the enter event leads on to the tag check and the subtitles. While-inside and exit
+   /// only record the object.
    /// </summary>
    void Relay_WhileInsideTrigger_1()
    {
@@ -431,7 +431,6 @@ public class script10bis : uScriptLogic
 		if ((local_4_UnityEngine_GameObject_previous != local_4_UnityEngine_GameObject) || (m_RegisteredForEvents == false)) {
 			local_4_UnityEngine_GameObject_previous = local_4_UnityEngine_GameObject;
 		}
-      Relay_In_2();
    }
 
    /// <summary>

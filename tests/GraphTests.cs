@@ -23,7 +23,7 @@ public class GraphTests
     [Theory]
     [InlineData("script09", new[] { 0, 3.5, 9, 12.5, 16, 21.5, 27 }, new[] { 3, 5, 3, 3, 5, 5, 5.0 })]
     [InlineData("script10bis", new[] { 0, 3.5, 7.5, 10, 15.5, 21 }, new[] { 3, 3.5, 2, 5, 5, 3.0 })]
-    public void A_player_passing_through_hears_each_line_at_its_time_for_its_time(string graph, double[] starts, double[] lengths)
+    public void A_player_who_walks_in_and_stays_a_while_hears_each_line_at_its_time_for_its_time(string graph, double[] starts, double[] lengths)
     {
         string[][] changes = Run(graph).Select(line => line.Split("  ", 2)).ToArray();
 
