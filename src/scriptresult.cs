@@ -99,7 +99,7 @@ public class scriptresult : uScriptLogic
     /// This is called only from Start. Unlike RegisterForUnityHooks, it also subscribes when the
     /// owner is still null, by adopting parentGameObject first.
     /// </summary>
-    private new void SyncUnityHooks()
+    private void SyncUnityHooks()
     {
         SyncEventListeners();
         if (local_3_UnityEngine_GameObject_previous != local_3_UnityEngine_GameObject || m_RegisteredForEvents == false)
@@ -163,7 +163,7 @@ public class scriptresult : uScriptLogic
         }
     }
 
-    private new void RegisterForUnityHooks()
+    private void RegisterForUnityHooks()
     {
         SyncEventListeners();
         if (local_3_UnityEngine_GameObject_previous != local_3_UnityEngine_GameObject || m_RegisteredForEvents == false)
@@ -225,7 +225,7 @@ public class scriptresult : uScriptLogic
         }
     }
 
-    private new void SyncEventListeners()
+    private void SyncEventListeners()
     {
     }
 
@@ -234,7 +234,7 @@ public class scriptresult : uScriptLogic
     /// clearing the flag, each enable adds each handler once, so a single press runs the sequence a
     /// single time.
     /// </summary>
-    private new void UnregisterEventListeners()
+    private void UnregisterEventListeners()
     {
         if (null != owner_Connection_0)
         {
