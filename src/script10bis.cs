@@ -14,25 +14,25 @@ public class script10bis : uScriptLogic
    private UnityEngine.GameObject owner_Connection_3 = null;
    private UnityEngine.FontStyle logic_uScriptAct_PrintText_FontStyle_0 = UnityEngine.FontStyle.Normal;
    private UnityEngine.GameObject logic_uScriptCon_GameObjectHasTag_GameObject_2 = default(UnityEngine.GameObject);
-   private bool logic_uScriptAct_Delay_SingleFrame_5 = (bool)false;
-   private bool logic_uScriptAct_Delay_DrivenDelay_5 = (bool)false;
+   private bool logic_uScriptAct_Delay_SingleFrame_5 = false;
+   private bool logic_uScriptAct_Delay_DrivenDelay_5 = false;
    private UnityEngine.FontStyle logic_uScriptAct_PrintText_FontStyle_6 = UnityEngine.FontStyle.Normal;
-   private bool logic_uScriptAct_Delay_SingleFrame_7 = (bool)false;
-   private bool logic_uScriptAct_Delay_DrivenDelay_7 = (bool)false;
-   private bool logic_uScriptAct_Delay_SingleFrame_8 = (bool)false;
-   private bool logic_uScriptAct_Delay_DrivenDelay_8 = (bool)false;
+   private bool logic_uScriptAct_Delay_SingleFrame_7 = false;
+   private bool logic_uScriptAct_Delay_DrivenDelay_7 = false;
+   private bool logic_uScriptAct_Delay_SingleFrame_8 = false;
+   private bool logic_uScriptAct_Delay_DrivenDelay_8 = false;
    private UnityEngine.FontStyle logic_uScriptAct_PrintText_FontStyle_9 = UnityEngine.FontStyle.Normal;
-   private bool logic_uScriptAct_Delay_SingleFrame_10 = (bool)false;
-   private bool logic_uScriptAct_Delay_DrivenDelay_10 = (bool)false;
+   private bool logic_uScriptAct_Delay_SingleFrame_10 = false;
+   private bool logic_uScriptAct_Delay_DrivenDelay_10 = false;
    private UnityEngine.FontStyle logic_uScriptAct_PrintText_FontStyle_11 = UnityEngine.FontStyle.Normal;
    private UnityEngine.FontStyle logic_uScriptAct_PrintText_FontStyle_12 = UnityEngine.FontStyle.Normal;
-   private bool logic_uScriptAct_Delay_SingleFrame_25 = (bool)false;
-   private bool logic_uScriptAct_Delay_DrivenDelay_25 = (bool)false;
+   private bool logic_uScriptAct_Delay_SingleFrame_25 = false;
+   private bool logic_uScriptAct_Delay_DrivenDelay_25 = false;
    private UnityEngine.FontStyle logic_uScriptAct_PrintText_FontStyle_26 = UnityEngine.FontStyle.Normal;
    /// <summary>
    /// Copied onto the owner's uScript_Triggers in both hookup paths.
    /// </summary>
-   int event_UnityEngine_GameObject_TimesToTrigger_1 = (int)0;
+   int event_UnityEngine_GameObject_TimesToTrigger_1 = 0;
    UnityEngine.GameObject event_UnityEngine_GameObject_GameObject_1 = default(UnityEngine.GameObject);
    
      public script10bis() {}
@@ -44,75 +44,75 @@ public class script10bis : uScriptLogic
    /// All six lines use size 30, this colour, the LowerCenter anchor and padding 8. Changing one
    /// without the others makes that line look different from the rest.
    /// </summary>
-   int logic_uScriptAct_PrintText_FontSize_0 = (int)30; 
+   int logic_uScriptAct_PrintText_FontSize_0 = 30; 
    UnityEngine.Color logic_uScriptAct_PrintText_FontColor_0 = new UnityEngine.Color(0.2156863f,0.8588235f,0.8588235f,1f); 
-   UnityEngine.TextAnchor logic_uScriptAct_PrintText_textAnchor_0 = (UnityEngine.TextAnchor)UnityEngine.TextAnchor.LowerCenter; 
-   int logic_uScriptAct_PrintText_EdgePadding_0 = (int)8; 
+   UnityEngine.TextAnchor logic_uScriptAct_PrintText_textAnchor_0 = UnityEngine.TextAnchor.LowerCenter; 
+   int logic_uScriptAct_PrintText_EdgePadding_0 = 8; 
    /// <summary>
    /// Each pause is the time passed to ShowLabel for the line before it plus 0.5 s: 3+0.5, 3.5+0.5,
    /// 2+0.5, 5+0.5 and 5+0.5. That leaves a half-second blank between lines.
    /// </summary>
-   float logic_uScriptAct_PrintText_time_0 = (float)3; 
+   float logic_uScriptAct_PrintText_time_0 = 3f; 
    bool logic_uScriptAct_PrintText_Out_0 = true; 
    uScriptCon_GameObjectHasTag logic_uScriptCon_GameObjectHasTag_uScriptCon_GameObjectHasTag_2 = new uScriptCon_GameObjectHasTag( );
    /// <summary>
    /// The only tag tested. An object in the zone must carry "Player" for the sequence to start.
    /// </summary>
    string[] logic_uScriptCon_GameObjectHasTag_Tag_2 = new string[]{"Player"}; 
-   bool logic_uScriptCon_GameObjectHasTag_HasAllTags_2 = (bool)true; 
+   bool logic_uScriptCon_GameObjectHasTag_HasAllTags_2 = true; 
    bool logic_uScriptCon_GameObjectHasTag_HasTag_2 = true; 
    bool logic_uScriptCon_GameObjectHasTag_MissingTags_2 = true; 
    uScriptAct_Delay logic_uScriptAct_Delay_uScriptAct_Delay_5 = new uScriptAct_Delay( );
-   float logic_uScriptAct_Delay_Duration_5 = (float)4; 
+   float logic_uScriptAct_Delay_Duration_5 = 4f; 
    bool logic_uScriptAct_Delay_Immediate_5 = true; 
    bool logic_uScriptAct_Delay_AfterDelay_5 = true; 
    bool logic_uScriptAct_Delay_Stopped_5 = true; 
    uScriptAct_PrintText logic_uScriptAct_PrintText_uScriptAct_PrintText_6 = new uScriptAct_PrintText( );
    	   string logic_uScriptAct_PrintText_Text_6 = "Voice : \"...\""; 
-   int logic_uScriptAct_PrintText_FontSize_6 = (int)30; 
+   int logic_uScriptAct_PrintText_FontSize_6 = 30; 
    UnityEngine.Color logic_uScriptAct_PrintText_FontColor_6 = new UnityEngine.Color(0.2156863f,0.8588235f,0.8588235f,1f); 
-   UnityEngine.TextAnchor logic_uScriptAct_PrintText_textAnchor_6 = (UnityEngine.TextAnchor)UnityEngine.TextAnchor.LowerCenter; 
-   int logic_uScriptAct_PrintText_EdgePadding_6 = (int)8; 
-   float logic_uScriptAct_PrintText_time_6 = (float)2; 
+   UnityEngine.TextAnchor logic_uScriptAct_PrintText_textAnchor_6 = UnityEngine.TextAnchor.LowerCenter; 
+   int logic_uScriptAct_PrintText_EdgePadding_6 = 8; 
+   float logic_uScriptAct_PrintText_time_6 = 2f; 
    bool logic_uScriptAct_PrintText_Out_6 = true; 
    uScriptAct_Delay logic_uScriptAct_Delay_uScriptAct_Delay_7 = new uScriptAct_Delay( );
-   float logic_uScriptAct_Delay_Duration_7 = (float)2.5; 
+   float logic_uScriptAct_Delay_Duration_7 = 2.5f; 
    bool logic_uScriptAct_Delay_Immediate_7 = true; 
    bool logic_uScriptAct_Delay_AfterDelay_7 = true; 
    bool logic_uScriptAct_Delay_Stopped_7 = true; 
    uScriptAct_Delay logic_uScriptAct_Delay_uScriptAct_Delay_8 = new uScriptAct_Delay( );
-   float logic_uScriptAct_Delay_Duration_8 = (float)5.5; 
+   float logic_uScriptAct_Delay_Duration_8 = 5.5f; 
    bool logic_uScriptAct_Delay_Immediate_8 = true; 
    bool logic_uScriptAct_Delay_AfterDelay_8 = true; 
    bool logic_uScriptAct_Delay_Stopped_8 = true; 
    uScriptAct_PrintText logic_uScriptAct_PrintText_uScriptAct_PrintText_9 = new uScriptAct_PrintText( );
    	   string logic_uScriptAct_PrintText_Text_9 = "Voice : \"You are free, run...run as fast as you can.\""; 
-   int logic_uScriptAct_PrintText_FontSize_9 = (int)30; 
+   int logic_uScriptAct_PrintText_FontSize_9 = 30; 
    UnityEngine.Color logic_uScriptAct_PrintText_FontColor_9 = new UnityEngine.Color(0.2156863f,0.8588235f,0.8588235f,1f); 
-   UnityEngine.TextAnchor logic_uScriptAct_PrintText_textAnchor_9 = (UnityEngine.TextAnchor)UnityEngine.TextAnchor.LowerCenter; 
-   int logic_uScriptAct_PrintText_EdgePadding_9 = (int)8; 
-   float logic_uScriptAct_PrintText_time_9 = (float)5; 
+   UnityEngine.TextAnchor logic_uScriptAct_PrintText_textAnchor_9 = UnityEngine.TextAnchor.LowerCenter; 
+   int logic_uScriptAct_PrintText_EdgePadding_9 = 8; 
+   float logic_uScriptAct_PrintText_time_9 = 5f; 
    bool logic_uScriptAct_PrintText_Out_9 = true; 
    uScriptAct_Delay logic_uScriptAct_Delay_uScriptAct_Delay_10 = new uScriptAct_Delay( );
-   float logic_uScriptAct_Delay_Duration_10 = (float)5.5; 
+   float logic_uScriptAct_Delay_Duration_10 = 5.5f; 
    bool logic_uScriptAct_Delay_Immediate_10 = true; 
    bool logic_uScriptAct_Delay_AfterDelay_10 = true; 
    bool logic_uScriptAct_Delay_Stopped_10 = true; 
    uScriptAct_PrintText logic_uScriptAct_PrintText_uScriptAct_PrintText_11 = new uScriptAct_PrintText( );
    	   string logic_uScriptAct_PrintText_Text_11 = "Voice : \"I hope you understand that I had to kill your familly for this presious lessonâ€¦\""; 
-   int logic_uScriptAct_PrintText_FontSize_11 = (int)30; 
+   int logic_uScriptAct_PrintText_FontSize_11 = 30; 
    UnityEngine.Color logic_uScriptAct_PrintText_FontColor_11 = new UnityEngine.Color(0.2156863f,0.8588235f,0.8588235f,1f); 
-   UnityEngine.TextAnchor logic_uScriptAct_PrintText_textAnchor_11 = (UnityEngine.TextAnchor)UnityEngine.TextAnchor.LowerCenter; 
-   int logic_uScriptAct_PrintText_EdgePadding_11 = (int)8; 
-   float logic_uScriptAct_PrintText_time_11 = (float)5; 
+   UnityEngine.TextAnchor logic_uScriptAct_PrintText_textAnchor_11 = UnityEngine.TextAnchor.LowerCenter; 
+   int logic_uScriptAct_PrintText_EdgePadding_11 = 8; 
+   float logic_uScriptAct_PrintText_time_11 = 5f; 
    bool logic_uScriptAct_PrintText_Out_11 = true; 
    uScriptAct_PrintText logic_uScriptAct_PrintText_uScriptAct_PrintText_12 = new uScriptAct_PrintText( );
    	   string logic_uScriptAct_PrintText_Text_12 = "Voice : \"Enjoy your new life Lisa.\""; 
-   int logic_uScriptAct_PrintText_FontSize_12 = (int)30; 
+   int logic_uScriptAct_PrintText_FontSize_12 = 30; 
    UnityEngine.Color logic_uScriptAct_PrintText_FontColor_12 = new UnityEngine.Color(0.2156863f,0.8588235f,0.8588235f,1f); 
-   UnityEngine.TextAnchor logic_uScriptAct_PrintText_textAnchor_12 = (UnityEngine.TextAnchor)UnityEngine.TextAnchor.LowerCenter; 
-   int logic_uScriptAct_PrintText_EdgePadding_12 = (int)8; 
-   float logic_uScriptAct_PrintText_time_12 = (float)3; 
+   UnityEngine.TextAnchor logic_uScriptAct_PrintText_textAnchor_12 = UnityEngine.TextAnchor.LowerCenter; 
+   int logic_uScriptAct_PrintText_EdgePadding_12 = 8; 
+   float logic_uScriptAct_PrintText_time_12 = 3f; 
    bool logic_uScriptAct_PrintText_Out_12 = true; 
    uScriptAct_Delay logic_uScriptAct_Delay_uScriptAct_Delay_25 = new uScriptAct_Delay( );
    /// <summary>
@@ -120,17 +120,17 @@ public class script10bis : uScriptLogic
    /// next line goes up before the previous line's time has run out. If it is longer, the blank
    /// grows.
    /// </summary>
-   float logic_uScriptAct_Delay_Duration_25 = (float)3.5; 
+   float logic_uScriptAct_Delay_Duration_25 = 3.5f; 
    bool logic_uScriptAct_Delay_Immediate_25 = true; 
    bool logic_uScriptAct_Delay_AfterDelay_25 = true; 
    bool logic_uScriptAct_Delay_Stopped_25 = true; 
    uScriptAct_PrintText logic_uScriptAct_PrintText_uScriptAct_PrintText_26 = new uScriptAct_PrintText( );
    	   string logic_uScriptAct_PrintText_Text_26 = "Voice : \"You know, each life has a price.\""; 
-   int logic_uScriptAct_PrintText_FontSize_26 = (int)30; 
+   int logic_uScriptAct_PrintText_FontSize_26 = 30; 
    UnityEngine.Color logic_uScriptAct_PrintText_FontColor_26 = new UnityEngine.Color(0.2156863f,0.8588235f,0.8588235f,1f); 
-   UnityEngine.TextAnchor logic_uScriptAct_PrintText_textAnchor_26 = (UnityEngine.TextAnchor)UnityEngine.TextAnchor.LowerCenter; 
-   int logic_uScriptAct_PrintText_EdgePadding_26 = (int)8; 
-   float logic_uScriptAct_PrintText_time_26 = (float)3.5; 
+   UnityEngine.TextAnchor logic_uScriptAct_PrintText_textAnchor_26 = UnityEngine.TextAnchor.LowerCenter; 
+   int logic_uScriptAct_PrintText_EdgePadding_26 = 8; 
+   float logic_uScriptAct_PrintText_time_26 = 3.5f; 
    bool logic_uScriptAct_PrintText_Out_26 = true; 
    
    /// <summary>

@@ -43,24 +43,24 @@ public class scriptresult : uScriptLogic
     /// have any effect.
     /// </summary>
     private System.String[] logic_uScriptCon_GameObjectHasTag_Tag_1 = new System.String[] {"Player"};
-    private bool logic_uScriptCon_GameObjectHasTag_HasAllTags_1 = (bool)true;
-    private bool logic_uScriptCon_GameObjectHasTag_HasTag_1 = (bool)true;
-    private bool logic_uScriptCon_GameObjectHasTag_MissingTags_1 = (bool)true;
+    private bool logic_uScriptCon_GameObjectHasTag_HasAllTags_1 = true;
+    private bool logic_uScriptCon_GameObjectHasTag_HasTag_1 = true;
+    private bool logic_uScriptCon_GameObjectHasTag_MissingTags_1 = true;
     private uScriptAct_PrintText logic_uScriptAct_PrintText_uScriptAct_PrintText_4 = new uScriptAct_PrintText( );
     /// <summary>
     /// The text, a size of 30, opaque black (0, 0, 0, 1), centred anchoring, a padding of 8 and a
     /// time of 3 are passed unchanged to ShowLabel on every press.
     /// </summary>
     private System.String logic_uScriptAct_PrintText_Text_4 = "La porte est ouverte";
-    private System.Int32 logic_uScriptAct_PrintText_FontSize_4 = (int)30;
-    private UnityEngine.FontStyle logic_uScriptAct_PrintText_FontStyle_4 = (UnityEngine.FontStyle)((int)FontStyle.Normal);
-    private Color logic_uScriptAct_PrintText_FontColor_4 = new Color( 0f, (float)0, 0f, 1f );
-    private UnityEngine.TextAnchor logic_uScriptAct_PrintText_textAnchor_4 = (UnityEngine.TextAnchor)((int)TextAnchor.MiddleCenter);
-    private System.Int32 logic_uScriptAct_PrintText_EdgePadding_4 = (int)8;
-    private System.Single logic_uScriptAct_PrintText_time_4 = (float)3;
+    private System.Int32 logic_uScriptAct_PrintText_FontSize_4 = 30;
+    private UnityEngine.FontStyle logic_uScriptAct_PrintText_FontStyle_4 = FontStyle.Normal;
+    private Color logic_uScriptAct_PrintText_FontColor_4 = new Color( 0f, 0f, 0f, 1f );
+    private UnityEngine.TextAnchor logic_uScriptAct_PrintText_textAnchor_4 = TextAnchor.MiddleCenter;
+    private System.Int32 logic_uScriptAct_PrintText_EdgePadding_4 = 8;
+    private System.Single logic_uScriptAct_PrintText_time_4 = 3f;
     private bool logic_uScriptAct_PrintText_Out_4 = true;
     private uScriptAct_OnInputEventFilter logic_uScriptAct_OnInputEventFilter_uScriptAct_OnInputEventFilter_5 = new uScriptAct_OnInputEventFilter( );
-    private UnityEngine.KeyCode logic_uScriptAct_OnInputEventFilter_KeyCode_5 = (UnityEngine.KeyCode)((int)KeyCode.E);
+    private UnityEngine.KeyCode logic_uScriptAct_OnInputEventFilter_KeyCode_5 = KeyCode.E;
     private bool logic_uScriptAct_OnInputEventFilter_KeyDown_5 = true;
     private bool logic_uScriptAct_OnInputEventFilter_KeyHeld_5 = true;
     private bool logic_uScriptAct_OnInputEventFilter_KeyUp_5 = true;
@@ -88,7 +88,7 @@ public class scriptresult : uScriptLogic
     private GameObject[] logic_uScriptAct_ToggleComponent_Target_30 = new GameObject[] {};
     private System.String[] logic_uScriptAct_ToggleComponent_ComponentName_30 = new System.String[] {"Renderer"};
     private bool logic_uScriptAct_ToggleComponent_Out_30 = true;
-    private int event_UnityEngine_GameObject_TimesToTrigger_2 = (int)0;
+    private int event_UnityEngine_GameObject_TimesToTrigger_2 = 0;
     private GameObject event_UnityEngine_GameObject_GameObject_2 = default(GameObject);
 
     public scriptresult()
