@@ -454,8 +454,7 @@ public class scriptresult : uScriptLogic
         }
         logic_uScriptCon_GameObjectHasTag_GameObject_1 = local_3_UnityEngine_GameObject;
         logic_uScriptCon_GameObjectHasTag_uScriptCon_GameObjectHasTag_1.In(logic_uScriptCon_GameObjectHasTag_GameObject_1, logic_uScriptCon_GameObjectHasTag_Tag_1);
-        bool test_0 = logic_uScriptCon_GameObjectHasTag_uScriptCon_GameObjectHasTag_1.HasTag;
-        if (test_0 == true)
+        if (logic_uScriptCon_GameObjectHasTag_uScriptCon_GameObjectHasTag_1.HasTag)
         {
             Relay_In_5();
         }
@@ -509,8 +508,7 @@ public class scriptresult : uScriptLogic
     void Relay_ShowLabel_4()
     {
         logic_uScriptAct_PrintText_uScriptAct_PrintText_4.ShowLabel(logic_uScriptAct_PrintText_Text_4, logic_uScriptAct_PrintText_FontSize_4, logic_uScriptAct_PrintText_FontStyle_4, logic_uScriptAct_PrintText_FontColor_4, logic_uScriptAct_PrintText_textAnchor_4, logic_uScriptAct_PrintText_EdgePadding_4, logic_uScriptAct_PrintText_time_4);
-        bool test_0 = logic_uScriptAct_PrintText_uScriptAct_PrintText_4.Out;
-        if (test_0 == true)
+        if (logic_uScriptAct_PrintText_uScriptAct_PrintText_4.Out)
         {
             Relay_Toggle_6();
             Relay_TurnOn_8();
@@ -521,8 +519,7 @@ public class scriptresult : uScriptLogic
     void Relay_HideLabel_4()
     {
         logic_uScriptAct_PrintText_uScriptAct_PrintText_4.HideLabel(logic_uScriptAct_PrintText_Text_4, logic_uScriptAct_PrintText_FontSize_4, logic_uScriptAct_PrintText_FontStyle_4, logic_uScriptAct_PrintText_FontColor_4, logic_uScriptAct_PrintText_textAnchor_4, logic_uScriptAct_PrintText_EdgePadding_4, logic_uScriptAct_PrintText_time_4);
-        bool test_0 = logic_uScriptAct_PrintText_uScriptAct_PrintText_4.Out;
-        if (test_0 == true)
+        if (logic_uScriptAct_PrintText_uScriptAct_PrintText_4.Out)
         {
             Relay_Toggle_6();
             Relay_TurnOn_8();
@@ -538,8 +535,7 @@ public class scriptresult : uScriptLogic
     void Relay_In_5()
     {
         logic_uScriptAct_OnInputEventFilter_uScriptAct_OnInputEventFilter_5.In(logic_uScriptAct_OnInputEventFilter_KeyCode_5);
-        bool test_0 = logic_uScriptAct_OnInputEventFilter_uScriptAct_OnInputEventFilter_5.KeyDown;
-        if (test_0 == true)
+        if (logic_uScriptAct_OnInputEventFilter_uScriptAct_OnInputEventFilter_5.KeyDown)
         {
             Relay_ShowLabel_4();
         }
@@ -645,8 +641,7 @@ public class scriptresult : uScriptLogic
         var_0.Add(lampe_verte);
         logic_uScriptAct_ToggleComponent_Target_8 = var_0.ToArray();
         logic_uScriptAct_ToggleComponent_uScriptAct_ToggleComponent_8.TurnOn(logic_uScriptAct_ToggleComponent_Target_8, logic_uScriptAct_ToggleComponent_ComponentName_8);
-        bool test_1 = logic_uScriptAct_ToggleComponent_uScriptAct_ToggleComponent_8.Out;
-        if (test_1 == true)
+        if (logic_uScriptAct_ToggleComponent_uScriptAct_ToggleComponent_8.Out)
         {
             Relay_TurnOff_12();
         }
@@ -662,8 +657,7 @@ public class scriptresult : uScriptLogic
         var_0.Add(lampe_verte);
         logic_uScriptAct_ToggleComponent_Target_8 = var_0.ToArray();
         logic_uScriptAct_ToggleComponent_uScriptAct_ToggleComponent_8.TurnOff(logic_uScriptAct_ToggleComponent_Target_8, logic_uScriptAct_ToggleComponent_ComponentName_8);
-        bool test_1 = logic_uScriptAct_ToggleComponent_uScriptAct_ToggleComponent_8.Out;
-        if (test_1 == true)
+        if (logic_uScriptAct_ToggleComponent_uScriptAct_ToggleComponent_8.Out)
         {
             Relay_TurnOff_12();
         }
@@ -679,8 +673,7 @@ public class scriptresult : uScriptLogic
         var_0.Add(lampe_verte);
         logic_uScriptAct_ToggleComponent_Target_8 = var_0.ToArray();
         logic_uScriptAct_ToggleComponent_uScriptAct_ToggleComponent_8.Toggle(logic_uScriptAct_ToggleComponent_Target_8, logic_uScriptAct_ToggleComponent_ComponentName_8);
-        bool test_1 = logic_uScriptAct_ToggleComponent_uScriptAct_ToggleComponent_8.Out;
-        if (test_1 == true)
+        if (logic_uScriptAct_ToggleComponent_uScriptAct_ToggleComponent_8.Out)
         {
             Relay_TurnOff_12();
         }
