@@ -148,16 +148,16 @@ public class scriptresult : uScriptLogic
                 }
                 // The second lookup returns the component found or added just above, so this path
                 // leaves the owner with one uScript_Triggers.
-                uScript_Triggers component0 = owner_Connection_0.GetComponent<uScript_Triggers>();
-                if (null == component0)
+                uScript_Triggers component_uScript_Triggers_2 = owner_Connection_0.GetComponent<uScript_Triggers>();
+                if (null == component_uScript_Triggers_2)
                 {
-                    component0 = owner_Connection_0.AddComponent<uScript_Triggers>();
+                    component_uScript_Triggers_2 = owner_Connection_0.AddComponent<uScript_Triggers>();
                 }
-                if (null != component0)
+                if (null != component_uScript_Triggers_2)
                 {
-                    component0.OnEnterTrigger += Instance_OnEnterTrigger_2;
-                    component0.OnExitTrigger += Instance_OnExitTrigger_2;
-                    component0.WhileInsideTrigger += Instance_WhileInsideTrigger_2;
+                    component_uScript_Triggers_2.OnEnterTrigger += Instance_OnEnterTrigger_2;
+                    component_uScript_Triggers_2.OnExitTrigger += Instance_OnExitTrigger_2;
+                    component_uScript_Triggers_2.WhileInsideTrigger += Instance_WhileInsideTrigger_2;
                 }
             }
         }
@@ -210,16 +210,16 @@ public class scriptresult : uScriptLogic
                 {
                     component_uScript_Triggers_1.TimesToTrigger = event_UnityEngine_GameObject_TimesToTrigger_2;
                 }
-                uScript_Triggers component0 = owner_Connection_0.GetComponent<uScript_Triggers>();
-                if (null == component0)
+                uScript_Triggers component_uScript_Triggers_2 = owner_Connection_0.GetComponent<uScript_Triggers>();
+                if (null == component_uScript_Triggers_2)
                 {
-                    component0 = owner_Connection_0.AddComponent<uScript_Triggers>();
+                    component_uScript_Triggers_2 = owner_Connection_0.AddComponent<uScript_Triggers>();
                 }
-                if (null != component0)
+                if (null != component_uScript_Triggers_2)
                 {
-                    component0.OnEnterTrigger += Instance_OnEnterTrigger_2;
-                    component0.OnExitTrigger += Instance_OnExitTrigger_2;
-                    component0.WhileInsideTrigger += Instance_WhileInsideTrigger_2;
+                    component_uScript_Triggers_2.OnEnterTrigger += Instance_OnEnterTrigger_2;
+                    component_uScript_Triggers_2.OnExitTrigger += Instance_OnExitTrigger_2;
+                    component_uScript_Triggers_2.WhileInsideTrigger += Instance_WhileInsideTrigger_2;
                 }
             }
         }
