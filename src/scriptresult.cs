@@ -561,35 +561,35 @@ public class scriptresult : uScriptLogic
 
     void Relay_TurnOn_6()
     {
-        List<GameObject> var_0 = new List<GameObject>();
+        List<GameObject> targets = new List<GameObject>();
         if (tube_rouge_previous != tube_rouge || m_RegisteredForEvents == false)
         {
             tube_rouge_previous = tube_rouge;
         }
-        var_0.Add(tube_rouge);
+        targets.Add(tube_rouge);
         if (tube_vert_previous != tube_vert || m_RegisteredForEvents == false)
         {
             tube_vert_previous = tube_vert;
         }
-        var_0.Add(tube_vert);
-        logic_uScriptAct_ToggleComponent_Target_6 = var_0.ToArray();
+        targets.Add(tube_vert);
+        logic_uScriptAct_ToggleComponent_Target_6 = targets.ToArray();
         logic_uScriptAct_ToggleComponent_uScriptAct_ToggleComponent_6.TurnOn(logic_uScriptAct_ToggleComponent_Target_6, logic_uScriptAct_ToggleComponent_ComponentName_6);
     }
 
     void Relay_TurnOff_6()
     {
-        List<GameObject> var_0 = new List<GameObject>();
+        List<GameObject> targets = new List<GameObject>();
         if (tube_rouge_previous != tube_rouge || m_RegisteredForEvents == false)
         {
             tube_rouge_previous = tube_rouge;
         }
-        var_0.Add(tube_rouge);
+        targets.Add(tube_rouge);
         if (tube_vert_previous != tube_vert || m_RegisteredForEvents == false)
         {
             tube_vert_previous = tube_vert;
         }
-        var_0.Add(tube_vert);
-        logic_uScriptAct_ToggleComponent_Target_6 = var_0.ToArray();
+        targets.Add(tube_vert);
+        logic_uScriptAct_ToggleComponent_Target_6 = targets.ToArray();
         logic_uScriptAct_ToggleComponent_uScriptAct_ToggleComponent_6.TurnOff(logic_uScriptAct_ToggleComponent_Target_6, logic_uScriptAct_ToggleComponent_ComponentName_6);
     }
 
@@ -600,18 +600,18 @@ public class scriptresult : uScriptLogic
     /// </summary>
     void Relay_Toggle_6()
     {
-        List<GameObject> var_0 = new List<GameObject>();
+        List<GameObject> targets = new List<GameObject>();
         if (tube_rouge_previous != tube_rouge || m_RegisteredForEvents == false)
         {
             tube_rouge_previous = tube_rouge;
         }
-        var_0.Add(tube_rouge);
+        targets.Add(tube_rouge);
         if (tube_vert_previous != tube_vert || m_RegisteredForEvents == false)
         {
             tube_vert_previous = tube_vert;
         }
-        var_0.Add(tube_vert);
-        logic_uScriptAct_ToggleComponent_Target_6 = var_0.ToArray();
+        targets.Add(tube_vert);
+        logic_uScriptAct_ToggleComponent_Target_6 = targets.ToArray();
         logic_uScriptAct_ToggleComponent_uScriptAct_ToggleComponent_6.Toggle(logic_uScriptAct_ToggleComponent_Target_6, logic_uScriptAct_ToggleComponent_ComponentName_6);
     }
 
@@ -633,13 +633,13 @@ public class scriptresult : uScriptLogic
     /// </summary>
     void Relay_TurnOn_8()
     {
-        List<GameObject> var_0 = new List<GameObject>();
+        List<GameObject> targets = new List<GameObject>();
         if (lampe_verte_previous != lampe_verte || m_RegisteredForEvents == false)
         {
             lampe_verte_previous = lampe_verte;
         }
-        var_0.Add(lampe_verte);
-        logic_uScriptAct_ToggleComponent_Target_8 = var_0.ToArray();
+        targets.Add(lampe_verte);
+        logic_uScriptAct_ToggleComponent_Target_8 = targets.ToArray();
         logic_uScriptAct_ToggleComponent_uScriptAct_ToggleComponent_8.TurnOn(logic_uScriptAct_ToggleComponent_Target_8, logic_uScriptAct_ToggleComponent_ComponentName_8);
         if (logic_uScriptAct_ToggleComponent_uScriptAct_ToggleComponent_8.Out)
         {
@@ -649,13 +649,13 @@ public class scriptresult : uScriptLogic
 
     void Relay_TurnOff_8()
     {
-        List<GameObject> var_0 = new List<GameObject>();
+        List<GameObject> targets = new List<GameObject>();
         if (lampe_verte_previous != lampe_verte || m_RegisteredForEvents == false)
         {
             lampe_verte_previous = lampe_verte;
         }
-        var_0.Add(lampe_verte);
-        logic_uScriptAct_ToggleComponent_Target_8 = var_0.ToArray();
+        targets.Add(lampe_verte);
+        logic_uScriptAct_ToggleComponent_Target_8 = targets.ToArray();
         logic_uScriptAct_ToggleComponent_uScriptAct_ToggleComponent_8.TurnOff(logic_uScriptAct_ToggleComponent_Target_8, logic_uScriptAct_ToggleComponent_ComponentName_8);
         if (logic_uScriptAct_ToggleComponent_uScriptAct_ToggleComponent_8.Out)
         {
@@ -665,13 +665,13 @@ public class scriptresult : uScriptLogic
 
     void Relay_Toggle_8()
     {
-        List<GameObject> var_0 = new List<GameObject>();
+        List<GameObject> targets = new List<GameObject>();
         if (lampe_verte_previous != lampe_verte || m_RegisteredForEvents == false)
         {
             lampe_verte_previous = lampe_verte;
         }
-        var_0.Add(lampe_verte);
-        logic_uScriptAct_ToggleComponent_Target_8 = var_0.ToArray();
+        targets.Add(lampe_verte);
+        logic_uScriptAct_ToggleComponent_Target_8 = targets.ToArray();
         logic_uScriptAct_ToggleComponent_uScriptAct_ToggleComponent_8.Toggle(logic_uScriptAct_ToggleComponent_Target_8, logic_uScriptAct_ToggleComponent_ComponentName_8);
         if (logic_uScriptAct_ToggleComponent_uScriptAct_ToggleComponent_8.Out)
         {
@@ -693,37 +693,37 @@ public class scriptresult : uScriptLogic
 
     void Relay_TurnOn_12()
     {
-        List<GameObject> var_0 = new List<GameObject>();
+        List<GameObject> targets = new List<GameObject>();
         if (lampe_rouge_previous != lampe_rouge || m_RegisteredForEvents == false)
         {
             lampe_rouge_previous = lampe_rouge;
         }
-        var_0.Add(lampe_rouge);
-        logic_uScriptAct_ToggleComponent_Target_12 = var_0.ToArray();
+        targets.Add(lampe_rouge);
+        logic_uScriptAct_ToggleComponent_Target_12 = targets.ToArray();
         logic_uScriptAct_ToggleComponent_uScriptAct_ToggleComponent_12.TurnOn(logic_uScriptAct_ToggleComponent_Target_12, logic_uScriptAct_ToggleComponent_ComponentName_12);
     }
 
     void Relay_TurnOff_12()
     {
-        List<GameObject> var_0 = new List<GameObject>();
+        List<GameObject> targets = new List<GameObject>();
         if (lampe_rouge_previous != lampe_rouge || m_RegisteredForEvents == false)
         {
             lampe_rouge_previous = lampe_rouge;
         }
-        var_0.Add(lampe_rouge);
-        logic_uScriptAct_ToggleComponent_Target_12 = var_0.ToArray();
+        targets.Add(lampe_rouge);
+        logic_uScriptAct_ToggleComponent_Target_12 = targets.ToArray();
         logic_uScriptAct_ToggleComponent_uScriptAct_ToggleComponent_12.TurnOff(logic_uScriptAct_ToggleComponent_Target_12, logic_uScriptAct_ToggleComponent_ComponentName_12);
     }
 
     void Relay_Toggle_12()
     {
-        List<GameObject> var_0 = new List<GameObject>();
+        List<GameObject> targets = new List<GameObject>();
         if (lampe_rouge_previous != lampe_rouge || m_RegisteredForEvents == false)
         {
             lampe_rouge_previous = lampe_rouge;
         }
-        var_0.Add(lampe_rouge);
-        logic_uScriptAct_ToggleComponent_Target_12 = var_0.ToArray();
+        targets.Add(lampe_rouge);
+        logic_uScriptAct_ToggleComponent_Target_12 = targets.ToArray();
         logic_uScriptAct_ToggleComponent_uScriptAct_ToggleComponent_12.Toggle(logic_uScriptAct_ToggleComponent_Target_12, logic_uScriptAct_ToggleComponent_ComponentName_12);
     }
 
@@ -745,37 +745,37 @@ public class scriptresult : uScriptLogic
     /// </summary>
     void Relay_TurnOn_14()
     {
-        List<GameObject> var_0 = new List<GameObject>();
+        List<GameObject> targets = new List<GameObject>();
         if (trigger_previous != trigger || m_RegisteredForEvents == false)
         {
             trigger_previous = trigger;
         }
-        var_0.Add(trigger);
-        logic_uScriptAct_ToggleComponent_Target_14 = var_0.ToArray();
+        targets.Add(trigger);
+        logic_uScriptAct_ToggleComponent_Target_14 = targets.ToArray();
         logic_uScriptAct_ToggleComponent_uScriptAct_ToggleComponent_14.TurnOn(logic_uScriptAct_ToggleComponent_Target_14, logic_uScriptAct_ToggleComponent_ComponentName_14);
     }
 
     void Relay_TurnOff_14()
     {
-        List<GameObject> var_0 = new List<GameObject>();
+        List<GameObject> targets = new List<GameObject>();
         if (trigger_previous != trigger || m_RegisteredForEvents == false)
         {
             trigger_previous = trigger;
         }
-        var_0.Add(trigger);
-        logic_uScriptAct_ToggleComponent_Target_14 = var_0.ToArray();
+        targets.Add(trigger);
+        logic_uScriptAct_ToggleComponent_Target_14 = targets.ToArray();
         logic_uScriptAct_ToggleComponent_uScriptAct_ToggleComponent_14.TurnOff(logic_uScriptAct_ToggleComponent_Target_14, logic_uScriptAct_ToggleComponent_ComponentName_14);
     }
 
     void Relay_Toggle_14()
     {
-        List<GameObject> var_0 = new List<GameObject>();
+        List<GameObject> targets = new List<GameObject>();
         if (trigger_previous != trigger || m_RegisteredForEvents == false)
         {
             trigger_previous = trigger;
         }
-        var_0.Add(trigger);
-        logic_uScriptAct_ToggleComponent_Target_14 = var_0.ToArray();
+        targets.Add(trigger);
+        logic_uScriptAct_ToggleComponent_Target_14 = targets.ToArray();
         logic_uScriptAct_ToggleComponent_uScriptAct_ToggleComponent_14.Toggle(logic_uScriptAct_ToggleComponent_Target_14, logic_uScriptAct_ToggleComponent_ComponentName_14);
     }
 
@@ -793,25 +793,25 @@ public class scriptresult : uScriptLogic
 
     void Relay_TurnOn_30()
     {
-        List<GameObject> var_0 = new List<GameObject>();
+        List<GameObject> targets = new List<GameObject>();
         if (objectspawned_previous != objectspawned || m_RegisteredForEvents == false)
         {
             objectspawned_previous = objectspawned;
         }
-        var_0.Add(objectspawned);
-        logic_uScriptAct_ToggleComponent_Target_30 = var_0.ToArray();
+        targets.Add(objectspawned);
+        logic_uScriptAct_ToggleComponent_Target_30 = targets.ToArray();
         logic_uScriptAct_ToggleComponent_uScriptAct_ToggleComponent_30.TurnOn(logic_uScriptAct_ToggleComponent_Target_30, logic_uScriptAct_ToggleComponent_ComponentName_30);
     }
 
     void Relay_TurnOff_30()
     {
-        List<GameObject> var_0 = new List<GameObject>();
+        List<GameObject> targets = new List<GameObject>();
         if (objectspawned_previous != objectspawned || m_RegisteredForEvents == false)
         {
             objectspawned_previous = objectspawned;
         }
-        var_0.Add(objectspawned);
-        logic_uScriptAct_ToggleComponent_Target_30 = var_0.ToArray();
+        targets.Add(objectspawned);
+        logic_uScriptAct_ToggleComponent_Target_30 = targets.ToArray();
         logic_uScriptAct_ToggleComponent_uScriptAct_ToggleComponent_30.TurnOff(logic_uScriptAct_ToggleComponent_Target_30, logic_uScriptAct_ToggleComponent_ComponentName_30);
     }
 
@@ -821,13 +821,13 @@ public class scriptresult : uScriptLogic
     /// </summary>
     void Relay_Toggle_30()
     {
-        List<GameObject> var_0 = new List<GameObject>();
+        List<GameObject> targets = new List<GameObject>();
         if (objectspawned_previous != objectspawned || m_RegisteredForEvents == false)
         {
             objectspawned_previous = objectspawned;
         }
-        var_0.Add(objectspawned);
-        logic_uScriptAct_ToggleComponent_Target_30 = var_0.ToArray();
+        targets.Add(objectspawned);
+        logic_uScriptAct_ToggleComponent_Target_30 = targets.ToArray();
         logic_uScriptAct_ToggleComponent_uScriptAct_ToggleComponent_30.Toggle(logic_uScriptAct_ToggleComponent_Target_30, logic_uScriptAct_ToggleComponent_ComponentName_30);
     }
 }
